@@ -185,7 +185,7 @@ namespace AutoUpdateUI
             try
             {
                 sPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetAssembly(typeof(AutoUpdateForm)).CodeBase);
-                sPath = sPath.Replace(@"file:\", "");
+                sPath = sPath.Replace(@"file:\", "").Replace("file:", "");
                 if (!sPath.EndsWith(@"\")) sPath += @"\";
             }
             catch (Exception)

@@ -52,7 +52,7 @@ namespace AutoUpdateUI
             try
             {                
                 sAppLocation = Path.GetDirectoryName(Assembly.GetAssembly(typeof(CommonUtils)).CodeBase);
-                sAppLocation = sAppLocation.Replace("file:\\", "");
+                sAppLocation = sAppLocation.Replace("file:\\", "").Replace("file:", "");
                 // Callers combine this path with relative names, so it always ends in a backslash
                 // unless lookup failed and it is empty.
                 if (!sAppLocation.EndsWith(@"\")) sAppLocation = sAppLocation + @"\";

@@ -48,7 +48,7 @@ namespace AutoUpdateUI
             {
 
                 sAppLocation = Path.GetDirectoryName(Assembly.GetAssembly(typeof(cAgentScript)).CodeBase);
-                sAppLocation = sAppLocation.Replace("file:\\", "");
+                sAppLocation = sAppLocation.Replace("file:\\", "").Replace("file:", "");
                 if (!sAppLocation.EndsWith(@"\")) sAppLocation = sAppLocation + @"\";
 
                 // The Contains check on "bin\" also matches names like "cabin\". Only the Replace
