@@ -590,7 +590,7 @@ namespace AutoUpdateUI
                     System.IO.Directory.CreateDirectory(sPath);
                 }
 
-                System.Diagnostics.Process.Start("explorer.exe", sPath);
+                System.Diagnostics.Process.Start("explorer.exe", "\"" + sPath + "\"");
             }
             catch (Exception ex)
             {

@@ -276,9 +276,7 @@ namespace AutoUpdateUI.Tests
             }
 
             Assert.True(Directory.Exists(InApp("2.0.3.11")));
-            // Mono reads the argument as a shell would and drops the "\" that the tool puts before
-            // the version; on Windows explorer.exe gets the path as it is.
-            Assert.Equal(AppDir + "2.0.3.11", File.ReadAllText(record));
+            Assert.Equal(AppDir + @"\2.0.3.11", File.ReadAllText(record));
         }
 
         [Theory]
