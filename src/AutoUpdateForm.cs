@@ -670,6 +670,8 @@ namespace AutoUpdateUI
                 // UseShellExecute must be false for RedirectStandardOutput to be allowed.
                 procReboot.StartInfo.UseShellExecute = false;
                 procReboot.Start();
+                // The output is read to its end, or a batch that fills the pipe never exits.
+                procReboot.StandardOutput.ReadToEnd();
                 procReboot.WaitForExit();
                 iRet = procReboot.ExitCode;
                 procReboot.Close();

@@ -195,6 +195,19 @@ namespace AutoUpdateUI.Tests
                 Assert.Equal("cd " + AppDir + "\r\ncopy " + AppDir + @"\" + version, File.ReadAllText(InApp("CustomAction_tmp.bat")).Trim());
         }
 
+        [Fact]
+        public void Enable_RunsACustomActionWithLongOutputToItsEnd()
+        {
+            // Here the batch is a shell script: the filled copy keeps the mode of the one it overwrites.
+            File.WriteAllText(InApp("CustomAction.bat"), "#!/bin/sh\nseq 100000 | timeout 5 cat && touch '**SAMAUTOUPDATE_PATH**/ran'");
+            File.WriteAllText(InApp("CustomAction_tmp.bat"), "");
+            Process.Start("chmod", "+x " + InApp("CustomAction_tmp.bat")).WaitForExit();
+
+            Enable("2.0.3.11");
+
+            Assert.True(File.Exists(InApp("ran")));
+        }
+
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
