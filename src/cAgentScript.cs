@@ -125,7 +125,7 @@ namespace AutoUpdateUI
 
             get {
                 
-               return  txtPrimaryURL.Text.TrimEnd( new char[]{'/'}).Trim() + lblUrlEntwidget.Text;
+               return  txtPrimaryURL.Text.Trim().TrimEnd( new char[]{'/'}) + lblUrlEntwidget.Text;
                 
             }
         }
@@ -138,10 +138,10 @@ namespace AutoUpdateUI
                 // secondary address equal to the primary.
                 if (string.IsNullOrEmpty(txtSecondaryURL.Text.Trim()))
                 {
-                    return txtPrimaryURL.Text.TrimEnd(new char[] { '/' }).Trim() + lblUrlEntwidget.Text;
+                    return txtPrimaryURL.Text.Trim().TrimEnd(new char[] { '/' }) + lblUrlEntwidget.Text;
                 }
                 else {
-                    return txtSecondaryURL.Text.TrimEnd(new char[] { '/' }).Trim() + lblUrlEntwidget.Text;
+                    return txtSecondaryURL.Text.Trim().TrimEnd(new char[] { '/' }) + lblUrlEntwidget.Text;
                 }
 
             }
