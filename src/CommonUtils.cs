@@ -46,6 +46,11 @@ namespace AutoUpdateUI
         }
 
 
+        /// <summary>
+        /// True while fnGetAppPath logs its own failure.
+        /// </summary>
+        private static bool bLoggingAppPath;
+
         public static string fnGetAppPath()
         {
             string sAppLocation = "";
@@ -59,9 +64,14 @@ namespace AutoUpdateUI
             }
             catch (Exception ex)
             {
-                // Logging from here calls back into this method through SAM_SpecialFolder. It only
-                // ends because a second failure is swallowed by LogMessage.
-                LogMessage("fnGetAppPath() -- " + ex.ToString());
+                // Logging from here calls back into this method through SAM_SpecialFolder. That
+                // second failure logs nothing, so the calls end there.
+                if (!bLoggingAppPath)
+                {
+                    bLoggingAppPath = true;
+                    LogMessage("fnGetAppPath() -- " + ex.ToString());
+                    bLoggingAppPath = false;
+                }
             }
 
             return sAppLocation;
