@@ -36,8 +36,8 @@ namespace AutoUpdateUI
             try
             {
                 // The order matters here. If the manifest step throws, Web.config, the batch step
-                // and the chat copy are all skipped. The later two swallow their own errors, so
-                // the success message can appear even when they did nothing.
+                // and the chat copy are all skipped. A step's error is shown instead of the success
+                // message, except a file FileRename can't rename or a batch StartProcess can't start.
                 this.EnableAutoUpdate();
                 SaveWebConfig(GetWebConfigPath);
                 this.ExecuteCustomAction();
@@ -104,7 +104,7 @@ namespace AutoUpdateUI
                             FileRename(file, ".txt");
                     }
                 }
-                catch { }
+                catch { throw; }
 
                 uptodateConfig = System.IO.Path.Combine(fnGetAppPath(),"CustomAction.bat");
                 if (File.Exists(uptodateConfig) &&
@@ -121,7 +121,7 @@ namespace AutoUpdateUI
                 }
                 #endregion
             }
-            catch { }
+            catch { throw; }
         }
 
         private void SaveWebConfig(string sPath)
@@ -238,6 +238,7 @@ namespace AutoUpdateUI
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             #endregion
