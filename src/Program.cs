@@ -30,14 +30,14 @@ namespace AutoUpdateUI
             {
                 if (string.IsNullOrEmpty(token))
                     continue;
-                if (Regex.IsMatch(@"D:\Program Files (x86)\ORBITEX\Proxy Agent\DISCDATA_NEW\SCCM\Asset_SCCMData\Proxy\New\DM_1682.xml", LikeToRegular(token)))
+                if (Regex.IsMatch(System.IO.Path.GetFileName(@"D:\Program Files (x86)\ORBITEX\Proxy Agent\DISCDATA_NEW\SCCM\Asset_SCCMData\Proxy\New\DM_1682.xml"), LikeToRegular(token)))
                 {
                     isNot = true;
                     break;
                 }
             }
 
-            if (Regex.IsMatch(@"D:\Program Files (x86)\ORBITEX\Proxy Agent\DISCDATA_NEW\SCCM\Asset_SCCMData\Proxy\ResourceID_Info\GetUnique_ResourceID.xml", LikeToRegular("*esource*.xml")))
+            if (Regex.IsMatch(@"D:\Program Files (x86)\ORBITEX\Proxy Agent\DISCDATA_NEW\SCCM\Asset_SCCMData\Proxy\ResourceID_Info\GetUnique_ResourceID.xml", LikeToRegular("*esource*.xml".Replace("*", "%"))))
             {
                 Console.Write("Matched");
             }
