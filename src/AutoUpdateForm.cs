@@ -87,7 +87,7 @@ namespace AutoUpdateUI
             try
             {
                 #region Handling Config File
-                string uptodateConfig;
+                string customActionPath;
                 try
                 {
                     // Every *.config and *.sys file in the version folder is renamed to *.txt
@@ -106,13 +106,13 @@ namespace AutoUpdateUI
                 }
                 catch { throw; }
 
-                uptodateConfig = System.IO.Path.Combine(fnGetAppPath(),"CustomAction.bat");
-                if (File.Exists(uptodateConfig) &&
+                customActionPath = System.IO.Path.Combine(fnGetAppPath(),"CustomAction.bat");
+                if (File.Exists(customActionPath) &&
                     this.txtSAMVersion.Text.Trim().IndexOfAny(new char[] { '&', '|', '<', '>', '^', '%', '"', '\r', '\n' }) < 0)
                 {
                     using (StreamWriter outfile = new StreamWriter(System.IO.Path.Combine(fnGetAppPath(),"CustomAction_tmp.bat"), false))
                     {
-                        string data = File.ReadAllText(uptodateConfig);
+                        string data = File.ReadAllText(customActionPath);
                         data = data.Replace("**SAMAUTOUPDATE_PATH**", fnGetAppPath().Trim('\\'));
                         data = data.Replace("**SAMAUTOUPDATE_PATH_VER**", fnGetAppPath().Trim('\\') + @"\" + this.txtSAMVersion.Text.Trim());
                         outfile.WriteLine(data);
@@ -661,21 +661,21 @@ namespace AutoUpdateUI
             int iRet = -1;
             try
             {
-                Process procReboot = new Process();
-                procReboot.EnableRaisingEvents = false;
-                procReboot.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                procReboot.StartInfo.RedirectStandardOutput = true;
-                procReboot.StartInfo.CreateNoWindow = true;
-                procReboot.StartInfo.FileName = sFileName;
-                procReboot.StartInfo.Arguments = sArguments;
+                Process process = new Process();
+                process.EnableRaisingEvents = false;
+                process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                process.StartInfo.RedirectStandardOutput = true;
+                process.StartInfo.CreateNoWindow = true;
+                process.StartInfo.FileName = sFileName;
+                process.StartInfo.Arguments = sArguments;
                 // UseShellExecute must be false for RedirectStandardOutput to be allowed.
-                procReboot.StartInfo.UseShellExecute = false;
-                procReboot.Start();
+                process.StartInfo.UseShellExecute = false;
+                process.Start();
                 // The output is read to its end, or a batch that fills the pipe never exits.
-                procReboot.StandardOutput.ReadToEnd();
-                procReboot.WaitForExit();
-                iRet = procReboot.ExitCode;
-                procReboot.Close();
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                iRet = process.ExitCode;
+                process.Close();
             }
             catch (Exception) { }
             return iRet;
