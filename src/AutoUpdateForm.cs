@@ -253,7 +253,7 @@ namespace AutoUpdateUI
                 using (StreamWriter outfile = new StreamWriter(sSAMupdate, false))
                 {
                     // A single line, "\SAMAgent.exe:<version>;", replaces the whole file.
-                    // LoadExitingConfig reads back the part after the colon.
+                    // LoadExistingConfig reads back the part after the colon.
                     outfile.WriteLine(@"\SAMAgent.exe:" + txtSAMVersion.Text.Trim() + ";");
                     outfile.Close();
                 }
@@ -376,19 +376,19 @@ namespace AutoUpdateUI
                     this.Text = "SSI Agent Auto-Update Configuration";
                     lblFinalURL.Tag = "Copy your SSI agent auto upgrade files to this path, Click to open the path.";
                     this.toolTip1.SetToolTip(this.lblFinalURL, lblFinalURL.Tag.ToString());
-                    // This is only a starting value; LoadExitingConfig overwrites it when
+                    // This is only a starting value; LoadExistingConfig overwrites it when
                     // SIUpdate.txt exists.
                     this.txtSAMVersion.Text = "3.0.1.21";
                     this.chkSAMChat_Update.Visible = false;
                 }
                 this.EnableConfig(this.chkSAMAutoUpdate.Checked);
                 this.cmbUpgradeVerBetween.SelectedIndex = 1;
-                // These paths must be set before LoadExitingConfig, which reads them. The enable
+                // These paths must be set before LoadExistingConfig, which reads them. The enable
                 // and disable buttons use them too.
                 this.sSAMupdate = System.IO.Path.Combine(fnGetAppPath(), "SAMupdate.txt");
                 sSSIUpdate = System.IO.Path.Combine(fnGetAppPath(), "SIUpdate.txt");
                 this.sAutoUpdate = System.IO.Path.Combine(fnGetAppPath(), "AutoUpdate.xml");
-                this.LoadExitingConfig();
+                this.LoadExistingConfig();
             }
             catch (Exception ex)
             {
@@ -447,7 +447,7 @@ namespace AutoUpdateUI
 
         #region "Config Loading.."
 
-        private void LoadExitingConfig()
+        private void LoadExistingConfig()
         {
             if (this.chkSAMAutoUpdate.Checked)
             {
