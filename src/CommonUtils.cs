@@ -7,7 +7,7 @@ namespace AutoUpdateUI
     public class CommonUtils
     {
         /// <summary>
-        /// Never read by any shown member; all logging goes through static methods.
+        /// Never read; all logging goes through static methods.
         /// </summary>
         private static readonly CommonUtils _instance = new CommonUtils();
 
@@ -101,15 +101,15 @@ namespace AutoUpdateUI
         /// </summary>
         private static void LimitFileSize()
         {
-            string AppLocation = Path.Combine(SAM_SpecialFolder, @"Logs\Trace.log");
+            string filePath = Path.Combine(SAM_SpecialFolder, @"Logs\Trace.log");
             int filesize = FileSize * 1024;
             //Check file size
-            if (File.Exists(AppLocation))
+            if (File.Exists(filePath))
             {
-                FileInfo info = new FileInfo(AppLocation);
+                FileInfo info = new FileInfo(filePath);
                 if (info.Length > filesize)
                 {
-                    File.Delete(AppLocation);
+                    File.Delete(filePath);
                 }
                 info = null;
             }
@@ -121,24 +121,23 @@ namespace AutoUpdateUI
         /// </summary>
         public static void LimitFileSize(string sfileName)
         {
-            string AppLocation = sfileName;               
             //Check file size
-            if (File.Exists(AppLocation))
+            if (File.Exists(sfileName))
             {
 
                 // 10 * 1024 * 1024 = 10,485,760 bytes.
                 int nMaxLength = (10 * 1024) * 1024;//10 MB
 
-                FileInfo info = new FileInfo(AppLocation);
+                FileInfo info = new FileInfo(sfileName);
                 if (info.Length > nMaxLength)
                 {
-                    string sBackFile = Path.Combine(Path.GetDirectoryName(AppLocation), "_Backup_" + Path.GetFileName(AppLocation));
+                    string sBackFile = Path.Combine(Path.GetDirectoryName(sfileName), "_Backup_" + Path.GetFileName(sfileName));
 
                     // File.Move throws if the target exists, so the previous backup is removed
                     // first. Only one backup ever exists.
                     if(File.Exists(sBackFile)) File.Delete(sBackFile);
 
-                    File.Move(AppLocation, sBackFile);
+                    File.Move(sfileName, sBackFile);
                 }
                 info = null;
             }
