@@ -403,7 +403,7 @@ namespace AutoUpdateUI
             // selects SSI.
             if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["IsSSI_Update"]))
             {
-                IsSSIUpdate = ConfigurationManager.AppSettings["IsSSI_Update"].ToString().Equals("true", StringComparison.OrdinalIgnoreCase);
+                IsSSIUpdate = ConfigurationManager.AppSettings["IsSSI_Update"].Equals("true", StringComparison.OrdinalIgnoreCase);
             }
             chkSSIAgent.Checked = IsSSIUpdate;
             chkSAMAutoUpdate.Checked = !IsSSIUpdate;
